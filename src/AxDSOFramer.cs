@@ -935,19 +935,19 @@ namespace AxDSOFramer {
         
         internal void RaiseOnOnEventKeyAltB(object sender, System.EventArgs e) {
             if ((this.OnEventKeyAltB != null)) {
-                this.OnEventKeyAltB(sender, ((System.EventArgs)(e)));
+                this.OnEventKeyAltB(sender, e);
             }
         }
         
         internal void RaiseOnOnEventKeyAltC(object sender, System.EventArgs e) {
             if ((this.OnEventKeyAltC != null)) {
-                this.OnEventKeyAltC(sender, ((System.EventArgs)(e)));
+                this.OnEventKeyAltC(sender, e);
             }
         }
         
         internal void RaiseOnOnEventKeyAltF12(object sender, System.EventArgs e) {
             if ((this.OnEventKeyAltF12 != null)) {
-                this.OnEventKeyAltF12(sender, ((System.EventArgs)(e)));
+                this.OnEventKeyAltF12(sender, e);
             }
         }
         
