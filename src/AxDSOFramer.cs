@@ -622,8 +622,7 @@ namespace AxDSOFramer {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("HasTrashExcel", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.HasTrashExcel();
-            return returnValue;
+            return this.ocx.HasTrashExcel();
         }
         
         /// <inheritdoc />
@@ -631,8 +630,7 @@ namespace AxDSOFramer {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("HasTrashWord", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.HasTrashWord();
-            return returnValue;
+            return this.ocx.HasTrashWord();
         }
         
         public virtual void ExecOleCommand(int oLECMDID) {
@@ -702,8 +700,7 @@ namespace AxDSOFramer {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetDataObjectContent", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object returnValue = this.ocx.GetDataObjectContent(clipFormatNameOrNumber);
-            return returnValue;
+            return this.ocx.GetDataObjectContent(clipFormatNameOrNumber);
         }
         
         /// <inheritdoc />
@@ -826,8 +823,7 @@ namespace AxDSOFramer {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("get_EnableFileCommand", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.get_EnableFileCommand(item);
-            return returnValue;
+            return this.ocx.get_EnableFileCommand(item);
         }
         
         protected override void CreateSink() {
